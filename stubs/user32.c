@@ -4,8 +4,6 @@
  * where Mono finds it for "user32.dll". It keeps a table of the registered hotkeys; no key press
  * reaches a window here, so no WM_HOTKEY is ever posted.
  */
-#include <stddef.h>
-
 #define MAX_HOTKEYS 256
 
 struct hotkey
@@ -18,19 +16,6 @@ struct hotkey
 
 static struct hotkey hotkeys[MAX_HOTKEYS];
 static int count;
-
-static int find(void *hwnd, int id)
-{
-    int i;
-    for (i = 0; i < count; i++)
-    {
-        if (hotkeys[i].hwnd == hwnd && hotkeys[i].id == id)
-        {
-            return i;
-        }
-    }
-    return -1;
-}
 
 int RegisterHotKey(void *hwnd, int id, unsigned int modifiers, unsigned int vk)
 {
@@ -56,11 +41,14 @@ int RegisterHotKey(void *hwnd, int id, unsigned int modifiers, unsigned int vk)
 
 int UnregisterHotKey(void *hwnd, int id)
 {
-    int i = find(hwnd, id);
-    if (i < 0)
+    int i;
+    for (i = 0; i < count; i++)
     {
-        return 0;
+        if (hotkeys[i].hwnd == hwnd && hotkeys[i].id == id)
+        {
+            hotkeys[i] = hotkeys[--count];
+            return 1;
+        }
     }
-    hotkeys[i] = hotkeys[--count];
-    return 1;
+    return 0;
 }
