@@ -33,8 +33,7 @@ namespace braletec.Example
 
             #region 热键
             HotKey.KeyModifiers modifiers = HotKey.KeyModifiers.Control | HotKey.KeyModifiers.Alt;
-            bool registered = HotKey.RegisterHotKey(IntPtr.Zero, 1, modifiers, Keys.D);
-            Console.WriteLine("RegisterHotKey(Control | Alt, D): " + registered);
+            Console.WriteLine("RegisterHotKey(Control | Alt, D): " + HotKey.RegisterHotKey(IntPtr.Zero, 1, modifiers, Keys.D));
             Console.WriteLine("UnregisterHotKey: " + HotKey.UnregisterHotKey(IntPtr.Zero, 1));
             #endregion
         }
